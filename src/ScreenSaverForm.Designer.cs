@@ -49,6 +49,7 @@ namespace scr2
             this.dR.TabIndex = 4;
             this.dR.TabStop = false;
             this.dR.Click += new System.EventHandler(this.dR_Click);
+            this.dR.MouseMove += new System.Windows.Forms.MouseEventHandler(this.door_MouseMove);
             // 
             // dL
             // 
@@ -61,6 +62,7 @@ namespace scr2
             this.dL.TabIndex = 3;
             this.dL.TabStop = false;
             this.dL.Click += new System.EventHandler(this.dL_Click);
+            this.dL.MouseMove += new System.Windows.Forms.MouseEventHandler(this.door_MouseMove);
             // 
             // dU
             // 
@@ -74,6 +76,7 @@ namespace scr2
             this.dU.TabIndex = 2;
             this.dU.TabStop = false;
             this.dU.Click += new System.EventHandler(this.dU_Click);
+            this.dU.MouseMove += new System.Windows.Forms.MouseEventHandler(this.door_MouseMove);
             // 
             // dD
             // 
@@ -86,6 +89,7 @@ namespace scr2
             this.dD.TabIndex = 0;
             this.dD.TabStop = false;
             this.dD.Click += new System.EventHandler(this.dD_Click);
+            this.dD.MouseMove += new System.Windows.Forms.MouseEventHandler(this.door_MouseMove);
             // 
             // ScreenSaverForm
             // 

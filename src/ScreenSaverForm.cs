@@ -207,12 +207,13 @@ namespace scr2
 
         private void door_MouseMove(object sender, MouseEventArgs e)
         {
+            Point location = PointToClient(Cursor.Position);
             if (!mouseLocation.IsEmpty)
             {
-                if (Math.Abs(mouseLocation.X - e.X) > 3) Application.Exit();
+                if (Math.Abs(mouseLocation.X - location.X) > 3) Application.Exit();
             }
 
-            mouseLocation = e.Location;
+            mouseLocation = location;
         }
 
         private void dL_Click(object sender, EventArgs e)

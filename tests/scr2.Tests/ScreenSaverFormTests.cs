@@ -108,5 +108,14 @@ namespace scr2.Tests
             Assert.True(EndsSaver(f => Raise(f, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0))));
             Assert.True(EndsSaver(f => Raise(Door(f, "dU"), "OnClick", EventArgs.Empty)));
         }
+
+        [Fact]
+        public void MouseMoveAcrossADoorEndsTheSaverAndAStillPointerDoesNot()
+        {
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            Cursor.Position = new Point(screen.X + screen.Width / 2, screen.Y + screen.Height / 4);
+            Assert.False(EndsSaver(f => { }));
+            Assert.True(EndsSaver(f => Cursor.Position = new Point(Cursor.Position.X + 20, Cursor.Position.Y)));
+        }
     }
 }
