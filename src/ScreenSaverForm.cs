@@ -210,7 +210,7 @@ namespace scr2
             Point location = PointToClient(Cursor.Position);
             if (!mouseLocation.IsEmpty)
             {
-                if (Math.Abs(mouseLocation.X - location.X) > 3) Application.Exit();
+                if (Math.Abs(mouseLocation.X - location.X) > 3 || Math.Abs(mouseLocation.Y - location.Y) > 3) Application.Exit();
             }
 
             mouseLocation = location;

@@ -21,18 +21,22 @@ namespace scr2.Tests
             control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
-        // Shows a saver on the primary screen, runs act once it is up and reports whether the
-        // message loop ended within three seconds.
+        // Shows a saver on the primary screen, runs act half a second after it is up (once the
+        // pointer's first move has reached it) and reports whether the message loop ended within
+        // three seconds of that.
         static bool EndsSaver(Action<ScreenSaverForm> act)
         {
             var form = new ScreenSaverForm(Screen.PrimaryScreen.Bounds);
             bool timedOut = false;
             var fallback = new Timer { Interval = 3000 };
+            var start = new Timer { Interval = 500 };
             fallback.Tick += (s, e) => { timedOut = true; Application.Exit(); };
-            form.Shown += (s, e) => { fallback.Start(); form.BeginInvoke(new Action(() => act(form))); };
+            start.Tick += (s, e) => { start.Stop(); fallback.Start(); act(form); };
+            form.Shown += (s, e) => start.Start();
             form.Show();
             Application.Run();
             fallback.Dispose();
+            start.Dispose();
             return !timedOut;
         }
 
@@ -116,6 +120,7 @@ namespace scr2.Tests
             Cursor.Position = new Point(screen.X + screen.Width / 2, screen.Y + screen.Height / 4);
             Assert.False(EndsSaver(f => { }));
             Assert.True(EndsSaver(f => Cursor.Position = new Point(Cursor.Position.X + 20, Cursor.Position.Y)));
+            Assert.True(EndsSaver(f => Cursor.Position = new Point(Cursor.Position.X, Cursor.Position.Y + 20)));
         }
     }
 }
