@@ -12,9 +12,9 @@ namespace scr2
         public int lock1 = 1;
         public int B1 = 10;
         public int lock2 = 1;
-        public bool LLlock = true;
-        public bool LRlock = false;
-        public bool LUlock = false;
+        public bool dLShrinking = true;
+        public bool dRMovingLeft = false;
+        public bool dUShrinking = false;
 
         Timer moveTimer = new Timer();
         PictureBox dD;
@@ -77,13 +77,13 @@ namespace scr2
             // screen it turns back above 672 and below 288.
             if (dL.Width > Bounds.Width* 0.35)
             {
-                LLlock = true;
+                dLShrinking = true;
             }
             if (dL.Width < Bounds.Width * 0.15)
             {
-                LLlock = false;
+                dLShrinking = false;
             }
-            if (LLlock)
+            if (dLShrinking)
             {
                 // The cast truncates toward zero, so any momentum between -1 and 1 moves nothing
                 // and the panel pauses briefly at each turn.
@@ -107,13 +107,13 @@ namespace scr2
 
             if (dR.Left > Bounds.Width * 0.8)
             {
-                LRlock = true;
+                dRMovingLeft = true;
             }
             if (dR.Left < Bounds.Width * 0.6)
             {
-                LRlock = false;
+                dRMovingLeft = false;
             }
-            if (LRlock)
+            if (dRMovingLeft)
             {
                 dR.Left += (int)momentum2;
                 momentum2 -= 0.1;
@@ -144,13 +144,13 @@ namespace scr2
 
             if (dU.Height > Bounds.Height * 0.65)
             {
-                LUlock = true;
+                dUShrinking = true;
             }
             if (dU.Height < Bounds.Height * 0.3)
             {
-                LUlock = false;
+                dUShrinking = false;
             }
-            if (LUlock)
+            if (dUShrinking)
             {
                 dU.Height += (int)momentum3;
                 momentum3 -= 0.1;
