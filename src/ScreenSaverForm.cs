@@ -28,10 +28,10 @@ namespace scr2
         /// <summary>
         /// Bounds is the screen area to cover. It replaces the designer's 800x450 size.
         /// </summary>
-        public ScreenSaverForm(Rectangle Bounds)
+        public ScreenSaverForm(Rectangle bounds)
         {
             InitializeComponent();
-            this.Bounds = Bounds;
+            this.Bounds = bounds;
         }
 
         protected override void OnPaintBackground(PaintEventArgs e)
