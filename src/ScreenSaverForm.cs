@@ -56,7 +56,7 @@ namespace scr2
 
             dR.Width = Bounds.Width/4;
             dR.Height = (int)(Bounds.Height + Bounds.Width * 0.01);
-            dR.Top = (int)(-Bounds.Width * 0.005); ;
+            dR.Top = (int)(-Bounds.Width * 0.005);
             dR.Left = 3*dR.Width;
 
             dU.Width = Bounds.Width/2 ;
